@@ -110,6 +110,15 @@ namespace PeltaLix {
 
             private Data_Records_With_ErrorsRowChangeEventHandler rowDeletedHandler;
 
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public Data_Records_With_ErrorsDataTable() {
+                this.TableName = "Data_Records_With_Errors";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn XICCPObjectIDColumn {
@@ -587,6 +596,42 @@ namespace PeltaLix {
                 // Rows straight away and Count drops by one. It raises the Deleting and Deleted
                 // events. Passing a row that belongs to another table throws.
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class Data_Records_With_ErrorsRow : global::System.Data.DataRow {
+            
+            private Data_Records_With_ErrorsDataTable tableData_Records_With_Errors;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Data_Records_With_ErrorsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableData_Records_With_Errors = ((Data_Records_With_ErrorsDataTable)(this.Table));
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void Data_Records_With_ErrorsRowChangeEventHandler(object sender, Data_Records_With_ErrorsRowChangeEvent e);
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class Data_Records_With_ErrorsRowChangeEvent : global::System.EventArgs {
+            
+            private Data_Records_With_ErrorsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Data_Records_With_ErrorsRowChangeEvent(Data_Records_With_ErrorsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
             }
         }
     }

@@ -994,6 +994,19 @@ namespace PeltaLix {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int XUnits {
+                get {
+                    try {
+                        return ((int)(this[this.tableData_Records.XUnitsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'XUnits\' in table \'Data_Records\' is DBNull.", e);
+                    }
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ChangeCode {
                 get {
                     try {
@@ -2889,14 +2902,6 @@ namespace PeltaLix {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn XDataTypeColumn {
-                get {
-                    return this.columnXDataType;
-                }
-            }
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn valUnitsDataTypesXrefColumn {
                 get {
                     return this.columnvalUnitsDataTypesXref;
@@ -2960,32 +2965,6 @@ namespace PeltaLix {
             internal Invalid_Units_DataType_QueryRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableInvalid_Units_DataType_Query = ((Invalid_Units_DataType_QueryDataTable)(this.Table));
-            }
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int XUnits {
-                get {
-                    try {
-                        return ((int)(this[this.tableInvalid_Units_DataType_Query.XUnitsColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'XUnits\' in table \'Invalid_Units_DataType_Query\' is DBNull.", e);
-                    }
-                }
-            }
-            
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int XDataType {
-                get {
-                    try {
-                        return ((int)(this[this.tableInvalid_Units_DataType_Query.XDataTypeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'XDataType\' in table \'Invalid_Units_DataType_Query\' is DBNull.", e);
-                    }
-                }
             }
         }
     }

@@ -40,9 +40,10 @@ namespace PeltaLix
             // steps 4 times and Header 3 steps 18 times, which gives 26. Each data record then
             // takes 6 steps in the per-record loop and one step in each of the 14 table-wide
             // checks, which gives 20 per record. Subtracting 3 leaves out the three header rows,
-            // so 100 rows in all gives (97 * 20) + 26 = 1966. Adding or removing a PerformStep
-            // call means changing these numbers.
-            progressBar.Maximum = ((DataObjects.recordCount - 3) * 20) + 26;
+            // so 100 rows in all gives (97 * 20) + 26 = 1966; a file of fewer than 3 rows counts no
+            // data record, so that the header checks still run and report what is missing.
+            // Adding or removing a PerformStep call means changing these numbers.
+            progressBar.Maximum = (Math.Max(DataObjects.recordCount - 3, 0) * 20) + 26;
 
             ValidateHeaders();
 
@@ -1318,8 +1319,9 @@ namespace PeltaLix
                 mainLO.row = DataObjects.ZENNOTIXWorkDataSet.Data_Records[i];
 
                 // A pair is reported only when neither Units nor DataType has its own error and
-                // the cross-reference column is empty.
-                if (DataObjects.ZENNOTIXWorkDataSet.Invalid_Units_DataType_Query[i].XUnits == 0 && DataObjects.ZENNOTIXWorkDataSet.Invalid_Units_DataType_Query[i].XDataType == 0
+                // the cross-reference column is empty. The flags are read from the data record,
+                // because the query still holds them as loaded.
+                if (DataObjects.ZENNOTIXWorkDataSet.Data_Records[i].XUnits == 0 && DataObjects.ZENNOTIXWorkDataSet.Data_Records[i].XDataType == 0
                     && DataObjects.ZENNOTIXWorkDataSet.Invalid_Units_DataType_Query[i].IsNullOrEmpty(DataObjects.ZENNOTIXWorkDataSet.Invalid_Units_DataType_Query.valUnitsDataTypesXrefColumn))
                 {
                     mainLO.ResetAndSendError(" and DataType, in combination, are not valid.", 0x02);

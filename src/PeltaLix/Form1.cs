@@ -16,7 +16,6 @@ namespace PeltaLix
         private void openButton_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
-            openFileDialog.Filter = "ZENNOTIX files (*.csv;*.txt)|*.csv;*.txt|All files (*.*)|*.*";
             openFileDialog.InitialDirectory = (string)Registry.GetValue(DataObjects.registryLocation, "LastFolder", null);
             if (openFileDialog.ShowDialog(this) != DialogResult.OK)
             {
@@ -30,7 +29,7 @@ namespace PeltaLix
             }
             catch (Exception ex)
             {
-                Logging.WriteMsg("*ERROR* - Processing stopped: " + ex.Message);
+                Logging.WriteMsg("Processing stopped: " + ex.Message);
                 progressBarLabel.Text = "Processing stopped";
                 MessageBox.Show(this, ex.Message + Environment.NewLine + "See " + DataObjects.logFile, "PeltaLix", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

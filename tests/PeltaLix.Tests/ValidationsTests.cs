@@ -44,11 +44,12 @@ namespace PeltaLix.Tests
         [Fact]
         public void HeadersAreCorrectedConvertedOrFlagged()
         {
-            Work.Load("isnversnum,UpDate,ReqDate,Reqstr", "1.0,07/25/2012,,", Work.Header3.Replace("SiteID,Source", "siteid,Src"), Work.Line());
+            Work.Load("isnversnum,UpDate,ReqDate,Reqstr", "1.0,07/25/2012,01/01/2013,abc", Work.Header3.Replace("SiteID,Source", "siteid,Src"), Work.Line());
 
             DataRowCollection headers = Work.Rows("Header_Records");
             Assert.Equal("ISNVersNum", headers[0]["Column_01"]);
             Assert.Equal("2.0", headers[1]["Column_01"]);
+            Assert.Equal("ABC", headers[1]["Column_04"]);
             Assert.Equal("SiteID", headers[2]["Column_01"]);
             Assert.Equal(0x02, Work.Flag(headers[2], "XHeader02"));
             Assert.Equal(1, Work.Flag(headers[2], "XGlobalError"));

@@ -168,6 +168,10 @@ namespace PeltaLix
 
         public static void CloseDatabase()
         {
+            if (dbCon != null)
+            {
+                dbCon.Close();
+            }
             dbCon = null;
             ZENNOTIXWorkDataSet = null;
             dataAdapter = null;

@@ -16,7 +16,6 @@ namespace PeltaLix
 
         private void DisplayDataForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            DataObjects.dbCon.Close();
             DataObjects.CloseDatabase();
         }
     }

@@ -16,6 +16,8 @@ namespace PeltaLix
         private void openButton_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
+            // The work database is found relative to the current folder, so the dialog must not move it.
+            openFileDialog.RestoreDirectory = true;
             openFileDialog.InitialDirectory = (string)Registry.GetValue(DataObjects.registryLocation, "LastFolder", null);
             if (openFileDialog.ShowDialog(this) != DialogResult.OK)
             {
@@ -57,10 +59,6 @@ namespace PeltaLix
         public void LoadFile(string fileName)
         {
             // Whatever an earlier file left behind is dropped first.
-            if (DataObjects.dbCon != null)
-            {
-                DataObjects.dbCon.Close();
-            }
             DataObjects.CloseDatabase();
 
             File.Delete(DataObjects.logFile);

@@ -1,6 +1,7 @@
 // Stand-in for the Jet OLE DB provider (Microsoft.Jet.OLEDB.4.0), which exists on Windows only.
 // These System.Data.OleDb types carry only the members that PeltaLix calls and hand the work on to
-// SQLite through Mono.Data.Sqlite: the Data Source of the connection string names the SQLite file.
+// SQLite through Mono.Data.Sqlite: the Data Source of the connection string names the SQLite file,
+// and a Windows "\" in its path is taken as this system's separator, as Jet takes it on Windows.
 using System.Data;
 using System.Data.Common;
 using Mono.Data.Sqlite;
@@ -15,7 +16,7 @@ namespace System.Data.OleDb
         {
             DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
             builder.ConnectionString = connectionString;
-            connection = new SqliteConnection("Data Source=" + builder["Data Source"].ToString().Trim());
+            connection = new SqliteConnection("Data Source=" + builder["Data Source"].ToString().Trim().Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
 
         public void Open()

@@ -44,13 +44,13 @@ namespace CustomExtensions
         }
 
         /// <summary>
-        /// Gives an empty string for DBNull, null or missing values, so the result can be used
-        /// without checks.
+        /// Gives an empty string for DBNull, null or missing values, and for a column that the
+        /// row's table does not have, so the result can be used without checks.
         /// </summary>
         public static string GetSafeStringValue(this DataRow row, DataColumn column)
         {
             string resultString = "";
-            if (!IsNullOrEmpty(row, column))
+            if (!IsNullOrEmpty(row, column) && row.Table.Columns.Contains(column.ColumnName))
             { 
                  resultString = row[column.ColumnName].ToString();
             }

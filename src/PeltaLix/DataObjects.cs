@@ -29,10 +29,10 @@ namespace PeltaLix
         public static PeltaLix_WorkDataSet ZENNOTIXWorkDataSet;
 
         /// <summary>
-        /// The relative Data Source resolves against the current directory, as workDatabase below
-        /// does.
+        /// The Data Source is fixed when the class is first used, to the same path as workDatabase
+        /// below, so a later change of current directory does not move it.
         /// </summary>
-        public static string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= PeltaLix_Work.mdb;Persist Security Info=False";
+        public static string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + Directory.GetCurrentDirectory() + "\\PeltaLix_Work.mdb;Persist Security Info=False";
 
 
         // Data Grid

@@ -730,16 +730,16 @@ namespace PeltaLix
             }
             else //Wed Jul 25 14:40:33 EDT 2012
             {
-                // A time part is cut at the first space. For example, "07/25/2012 14:40:33"
-                // becomes "07/25/2012". The pattern checks below then read the already shortened
-                // value from the row.
+                // The value is trimmed and a time part cut at the first space. For example,
+                // " 07/25/2012 14:40:33" becomes "07/25/2012". The pattern checks below then read
+                // the already shortened value from the row.
                 if (logObject.GetFieldValue().Contains(":"))
                 {
                     int index = logObject.GetFieldValue().Trim().IndexOf(' ');
-                    string tmpDate = logObject.GetFieldValue();
+                    string tmpDate = logObject.GetFieldValue().Trim();
                     if (index >= 0)
                     {
-                        tmpDate = logObject.GetFieldValue().Remove(index);
+                        tmpDate = tmpDate.Remove(index);
 
                     }
 
@@ -1048,8 +1048,9 @@ namespace PeltaLix
             LoggingObject mainLO = new LoggingObject(DataObjects.ZENNOTIXWorkDataSet.Data_Records.ICCPObjectIDColumn);
             mainLO.errorFieldName = DataObjects.ZENNOTIXWorkDataSet.Data_Records.XICCPObjectIDColumn.ColumnName;
 
-            // This needs at least one data record, because indexing [0] on an empty table throws.
-            int firstRecordNumber = DataObjects.ZENNOTIXWorkDataSet.Data_Records[0].Record_Number;
+            // A file with no data records has no query rows either, so the loop below never reads
+            // firstRecordNumber.
+            int firstRecordNumber = DataObjects.ZENNOTIXWorkDataSet.Data_Records.Count > 0 ? DataObjects.ZENNOTIXWorkDataSet.Data_Records[0].Record_Number : 0;
 
             for (int i = 0; i < DataObjects.ZENNOTIXWorkDataSet.Invalid_ICCPObjectID_Query.Count; i++)
             {

@@ -78,6 +78,13 @@ namespace PeltaLix
                     }
                 }
             }
+            // The last field loses its trailing blanks as the others do.
+            if (!running.Equals(running.TrimEnd()))
+            {
+                Logging.WriteMsg("*INFO* - Trailing blanks for column " + (Enum.GetName(typeof(DataObjects.fieldNames), data.Count) ?? "unknown") + " truncated.");
+                Logging.WriteMsg("Record number: " + DataObjects.recordCount);
+                running = running.TrimEnd();
+            }
             // Always adds the last field, so an empty line gives one empty field and a trailing
             // comma gives an empty last field.
             data.Add(String.Copy(running));

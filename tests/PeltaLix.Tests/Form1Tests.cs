@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using PeltaLix;
 using Xunit;
 
@@ -45,6 +46,24 @@ namespace PeltaLix.Tests
             Assert.Equal(4, DataObjects.recordCount);
             Assert.Equal(1, Work.Rows("Data_Records").Count);
             Assert.DoesNotContain("Header 2", Work.Log());
+        }
+
+        [Fact]
+        public void LoadFileKeepsToTheStartFolderWhenTheCurrentFolderMoves()
+        {
+            string startFolder = Directory.GetCurrentDirectory();
+            Assert.StartsWith(startFolder, DataObjects.workDatabase);
+            Directory.SetCurrentDirectory(Directory.CreateDirectory("elsewhere").FullName);
+            try
+            {
+                Work.LoadData(Work.Line());
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(startFolder);
+            }
+
+            Assert.Equal(1, Work.Rows("Data_Records").Count);
         }
 
         [Fact]

@@ -39,6 +39,11 @@ namespace PeltaLix.Tests
             Assert.Equal(0, Work.Flag(Work.Rows("Header_Records")[2], "XGlobalError"));
             Assert.False(DataObjects.headerErrors || DataObjects.dataErrors || DataObjects.recordsChanged);
             Assert.DoesNotContain("ERROR", Work.Log());
+
+            Work.LoadData();
+
+            Assert.Equal(0, Data().Count);
+            Assert.DoesNotContain("ERROR", Work.Log());
         }
 
         [Fact]
@@ -95,7 +100,8 @@ namespace PeltaLix.Tests
         [Fact]
         public void DatesAreCorrectedOrFlagged()
         {
-            Work.LoadData(Work.Line("CommDate=1/2/12", "DecommDate=01/02/2013 10:00:00"), Work.Line("CommDate=2/30/2012", "DecommDate=2013-01-02"), Work.Line("CommDate="));
+            Work.LoadData(Work.Line("CommDate=1/2/12", "DecommDate=01/02/2013 10:00:00"), Work.Line("CommDate=2/30/2012", "DecommDate=2013-01-02"), Work.Line("CommDate="),
+                Work.Line("CommDate= 01/02/2012 10:00:00"));
 
             DataRowCollection data = Data();
             Assert.Equal("1/2/2012", data[0]["CommDate"]);
@@ -104,6 +110,7 @@ namespace PeltaLix.Tests
             Assert.Equal(0x04, Work.Flag(data[1], "XCommDate"));
             Assert.Equal(0x02, Work.Flag(data[1], "XDecommDate"));
             Assert.Equal(0x01, Work.Flag(data[2], "XCommDate"));
+            Assert.Equal("01/02/2012", data[3]["CommDate"]);
             Assert.Contains("*ERROR * - CommDate is required but was not specified.", Work.Log());
         }
 

@@ -28,12 +28,6 @@ namespace PeltaLix
         public static OleDbConnection dbCon;
         public static PeltaLix_WorkDataSet ZENNOTIXWorkDataSet;
 
-        /// <summary>
-        /// The Data Source is fixed when the class is first used, to the same path as workDatabase
-        /// below, so a later change of current directory does not move it.
-        /// </summary>
-        public static string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + Directory.GetCurrentDirectory() + "\\PeltaLix_Work.mdb;Persist Security Info=False";
-
 
         // Data Grid
         public static OleDbDataAdapter dataAdapter;
@@ -52,6 +46,12 @@ namespace PeltaLix
         public static string masterDatabase = Directory.GetCurrentDirectory() + "\\PeltaLix_Master.mdb";
         public static string workDatabase = Directory.GetCurrentDirectory() + "\\PeltaLix_Work.mdb";
         public static string logFile = Directory.GetCurrentDirectory() + "\\PeltaLix.log";
+
+        /// <summary>
+        /// The Data Source is workDatabase above, so a later change of current directory does not
+        /// move it. It stays below workDatabase, because static fields are set in the order written.
+        /// </summary>
+        public static string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + workDatabase + ";Persist Security Info=False";
 
         public static ProgressBar progressBar;
         public static int currentFileSize;
